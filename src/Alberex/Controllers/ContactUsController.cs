@@ -1,0 +1,90 @@
+using Alberex.Models;
+using System;
+using System.Configuration;
+using System.IO;
+using System.Net.Mail;
+using System.Web;
+using System.Web.Mvc;
+
+namespace Alberex.Controllers
+{
+    public class ContactUsController : Controller
+    {
+        // GET: ContactUs
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+        [HttpPost]
+        public ActionResult SubmitForm(string command, FormCollection collection)
+        {
+            ContactUs objContact = new ContactUs();
+            if (ModelState.IsValid)
+            {
+                SendEmail(collection);
+            }
+            else{
+                objContact.Name = collection["Name"];
+                objContact.Email = collection["Email"]; objContact.Phone = collection["Phone"];
+                objContact.Message = collection["Message"];
+            }
+            return View("Index",objContact);
+        }
+        private void SendEmail(FormCollection collection)
+        {
+            MailMessage msg = new MailMessage(new MailAddress(ConfigurationManager.AppSettings["FromEmail"].ToString()), new MailAddress(ConfigurationManager.AppSettings["ToEmail"].ToString()));//Send To
+            msg.Subject = "Alberex - New Client Request";
+            msg.Body = EmailToAlberex(collection);
+            msg.IsBodyHtml = true;
+            var smtp = new SmtpClient("Exchange-2010.alberex.example");
+            smtp.Port = 25;
+            smtp.UseDefaultCredentials = true;
+            smtp.EnableSsl = true;
+            smtp.Send(msg);
+            NotifyClient(collection);
+        }
+        public string EmailToAlberex(FormCollection collection)
+        {
+            StreamReader reader = new StreamReader(Server.MapPath("~/Email Template/EmailToAlberex.html"));
+            string readFile = reader.ReadToEnd();
+            string myString = "";
+            myString = readFile;
+            myString = myString.Replace("{Name}", collection["Name"]);
+            myString = myString.Replace("{Email}", collection["Email"]);
+            myString = myString.Replace("{Phone}", collection["Phone"]);
+            myString = myString.Replace("{Message}", collection["Message"]);
+
+            return myString;
+        }
+
+       
+        private string GetBodyForEmailToClient(FormCollection collection)
+        {
+            StreamReader reader = new StreamReader(Server.MapPath("~/Email Template/EmailToClient.html"));
+            string readFile = reader.ReadToEnd();
+            string myString = "";
+            string filepath = ConfigurationManager.AppSettings["LogoURL"];
+            myString = readFile;
+            myString = myString.Replace("{Name}", collection["Name"]);
+
+            myString = myString.Replace("{LogoURL}", filepath);
+
+            return myString;
+        }
+        
+
+        private void NotifyClient(FormCollection collection)
+        {
+            MailMessage msg = new MailMessage(new MailAddress(ConfigurationManager.AppSettings["FromEmail"].ToString()), new MailAddress(collection["Email"]));//Send To
+            msg.Subject = "Welcome to Alberex !";
+            msg.Body = GetBodyForEmailToClient( collection);
+            msg.IsBodyHtml = true;
+            var smtp = new SmtpClient("Exchange-2010.alberex.example");
+            smtp.Port = 25;
+            smtp.UseDefaultCredentials = true;
+            smtp.EnableSsl = true;
+            smtp.Send(msg);
+        }
+    }
+}
