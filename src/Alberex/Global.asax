@@ -1,0 +1,1 @@
+<%@ Application Inherits="Alberex.MvcApplication" Language="C#" %>
