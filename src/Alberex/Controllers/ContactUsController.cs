@@ -37,9 +37,9 @@ namespace Alberex.Controllers
             msg.Subject = "Alberex - New Client Request";
             msg.Body = EmailToAlberex(collection);
             msg.IsBodyHtml = true;
-            var smtp = new SmtpClient("Exchange-2010.alberex.example");
+            var smtp = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"]);
             smtp.Port = 25;
-            smtp.UseDefaultCredentials = true;
+            smtp.UseDefaultCredentials = Convert.ToBoolean(ConfigurationManager.AppSettings["UseDefaultCredentials"]);
             smtp.EnableSsl = true;
             smtp.Send(msg);
             NotifyClient(collection);
@@ -80,9 +80,9 @@ namespace Alberex.Controllers
             msg.Subject = "Welcome to Alberex !";
             msg.Body = GetBodyForEmailToClient( collection);
             msg.IsBodyHtml = true;
-            var smtp = new SmtpClient("Exchange-2010.alberex.example");
+            var smtp = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"]);
             smtp.Port = 25;
-            smtp.UseDefaultCredentials = true;
+            smtp.UseDefaultCredentials = Convert.ToBoolean(ConfigurationManager.AppSettings["UseDefaultCredentials"]);
             smtp.EnableSsl = true;
             smtp.Send(msg);
         }
