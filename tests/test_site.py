@@ -1,5 +1,6 @@
 import email
 import glob
+import html
 import urllib.parse
 import urllib.request
 
@@ -33,18 +34,23 @@ def test_every_page_opens_with_its_heading_and_is_linked_from_the_layout():
         assert f'<a href="/{path}">{heading}</a>' in page and '<a href="/ContactUs">' in page
 
 
-def test_contact_form_mails_the_company_and_the_visitor():
+def submit(form):
     before = set(glob.glob("stubs/mail/new/*"))
-    form = {"Name": "Ada Lovelace", "Email": "ada@example.com", "Phone": "555-0100", "Message": "Hosting please"}
     data = urllib.parse.urlencode({**form, "command": "Send"}).encode()
     with urllib.request.urlopen(SITE + "ContactUs/SubmitForm", data) as response:
         assert 'name="Message"' in response.read().decode()
-    new = set(glob.glob("stubs/mail/new/*")) - before
+    return set(glob.glob("stubs/mail/new/*")) - before
+
+
+def test_contact_form_mails_the_company_and_the_visitor():
+    form = {"Name": "Ada & Charles", "Email": "ada@example.com", "Phone": "555-0100", "Message": "Hosting for < 10 sites"}
+    assert not submit({**form, "Email": ""})
+    new = submit(form)
     assert len(new) == 2
     mails = {}
     for path in new:
         with open(path, "rb") as file:
             mail = email.message_from_binary_file(file)
         mails[mail["To"]] = mail.get_payload(decode=True).decode()
-    assert all(value in mails["sales@alberex.example"] for value in form.values())
-    assert "Ada Lovelace" in mails["ada@example.com"] and "http://127.0.0.1:8080/Content/logo.png" in mails["ada@example.com"]
+    assert all(html.escape(value) in mails["sales@alberex.example"] for value in form.values())
+    assert "Ada &amp; Charles" in mails["ada@example.com"] and "http://127.0.0.1:8080/Content/logo.png" in mails["ada@example.com"]

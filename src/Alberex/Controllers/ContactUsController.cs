@@ -17,12 +17,13 @@ namespace Alberex.Controllers
         }
 
         [HttpPost]
-        public ActionResult SubmitForm(string command, FormCollection collection)
+        public ActionResult SubmitForm(string command, ContactUs contact, FormCollection collection)
         {
             ContactUs objContact = new ContactUs();
             if (ModelState.IsValid)
             {
                 SendEmail(collection);
+                ModelState.Clear();
             }
             else{
                 objContact.Name = collection["Name"];
@@ -50,10 +51,10 @@ namespace Alberex.Controllers
             string readFile = reader.ReadToEnd();
             string myString = "";
             myString = readFile;
-            myString = myString.Replace("{Name}", collection["Name"]);
-            myString = myString.Replace("{Email}", collection["Email"]);
-            myString = myString.Replace("{Phone}", collection["Phone"]);
-            myString = myString.Replace("{Message}", collection["Message"]);
+            myString = myString.Replace("{Name}", HttpUtility.HtmlEncode(collection["Name"]));
+            myString = myString.Replace("{Email}", HttpUtility.HtmlEncode(collection["Email"]));
+            myString = myString.Replace("{Phone}", HttpUtility.HtmlEncode(collection["Phone"]));
+            myString = myString.Replace("{Message}", HttpUtility.HtmlEncode(collection["Message"]));
 
             return myString;
         }
@@ -66,7 +67,7 @@ namespace Alberex.Controllers
             string myString = "";
             string filepath = ConfigurationManager.AppSettings["LogoURL"];
             myString = readFile;
-            myString = myString.Replace("{Name}", collection["Name"]);
+            myString = myString.Replace("{Name}", HttpUtility.HtmlEncode(collection["Name"]));
 
             myString = myString.Replace("{LogoURL}", filepath);
 
