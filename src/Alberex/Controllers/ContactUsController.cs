@@ -48,30 +48,25 @@ namespace Alberex.Controllers
         public string EmailToAlberex(FormCollection collection)
         {
             StreamReader reader = new StreamReader(Server.MapPath("~/Email Template/EmailToAlberex.html"));
-            string readFile = reader.ReadToEnd();
-            string myString = "";
-            myString = readFile;
-            myString = myString.Replace("{Name}", HttpUtility.HtmlEncode(collection["Name"]));
-            myString = myString.Replace("{Email}", HttpUtility.HtmlEncode(collection["Email"]));
-            myString = myString.Replace("{Phone}", HttpUtility.HtmlEncode(collection["Phone"]));
-            myString = myString.Replace("{Message}", HttpUtility.HtmlEncode(collection["Message"]));
+            string body = reader.ReadToEnd();
+            body = body.Replace("{Name}", HttpUtility.HtmlEncode(collection["Name"]));
+            body = body.Replace("{Email}", HttpUtility.HtmlEncode(collection["Email"]));
+            body = body.Replace("{Phone}", HttpUtility.HtmlEncode(collection["Phone"]));
+            body = body.Replace("{Message}", HttpUtility.HtmlEncode(collection["Message"]));
 
-            return myString;
+            return body;
         }
 
        
         private string GetBodyForEmailToClient(FormCollection collection)
         {
             StreamReader reader = new StreamReader(Server.MapPath("~/Email Template/EmailToClient.html"));
-            string readFile = reader.ReadToEnd();
-            string myString = "";
-            string filepath = ConfigurationManager.AppSettings["LogoURL"];
-            myString = readFile;
-            myString = myString.Replace("{Name}", HttpUtility.HtmlEncode(collection["Name"]));
+            string body = reader.ReadToEnd();
+            body = body.Replace("{Name}", HttpUtility.HtmlEncode(collection["Name"]));
 
-            myString = myString.Replace("{LogoURL}", filepath);
+            body = body.Replace("{LogoURL}", ConfigurationManager.AppSettings["LogoURL"]);
 
-            return myString;
+            return body;
         }
         
 
