@@ -34,7 +34,7 @@ namespace Alberex.Controllers
         }
         private void SendEmail(FormCollection collection)
         {
-            MailMessage msg = new MailMessage(new MailAddress(ConfigurationManager.AppSettings["FromEmail"].ToString()), new MailAddress(ConfigurationManager.AppSettings["ToEmail"].ToString()));//Send To
+            MailMessage msg = new MailMessage(new MailAddress(ConfigurationManager.AppSettings["FromEmail"]), new MailAddress(ConfigurationManager.AppSettings["ToEmail"]));//Send To
             msg.Subject = "Alberex - New Client Request";
             msg.Body = EmailToAlberex(collection);
             msg.IsBodyHtml = true;
@@ -72,7 +72,7 @@ namespace Alberex.Controllers
 
         private void NotifyClient(FormCollection collection)
         {
-            MailMessage msg = new MailMessage(new MailAddress(ConfigurationManager.AppSettings["FromEmail"].ToString()), new MailAddress(collection["Email"]));//Send To
+            MailMessage msg = new MailMessage(new MailAddress(ConfigurationManager.AppSettings["FromEmail"]), new MailAddress(collection["Email"]));//Send To
             msg.Subject = "Welcome to Alberex !";
             msg.Body = GetBodyForEmailToClient( collection);
             msg.IsBodyHtml = true;
